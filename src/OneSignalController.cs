@@ -3,8 +3,6 @@ using UnityEngine;
 public class OneSignalController : MonoBehaviour
 {
 
-    static OneSignal.NotificationOpened ck;
-
     // Start is called before the first frame update
 
     void Start()
